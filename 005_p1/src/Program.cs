@@ -1,0 +1,279 @@
+using System;
+
+namespace p1
+{
+    /// <summary>
+    /// Console loop comparing package counts with no promotion, each promotion, and half the money
+    /// on each.
+    /// </summary>
+    public class Program
+    {
+        public static ulong N;
+        public static ulong K;
+        public static ulong A;
+        public static ulong B;
+        public static ulong C;
+        public static ulong D;
+        public static ulong E;
+        public static ulong F;
+        public static ulong G;
+        public static ulong H;
+        public static ulong I;
+        public static ulong J;
+        public static ulong L;
+        public static ulong P;
+        public static ulong M;
+        public static ulong O;
+        public static ulong Q;
+        public static ulong Z;
+        public static object[] h;
+        public static object[] j;
+        public static object[] k;
+        public static object[] l;
+        public static object[] m;
+        public static object[] q;
+        public static object[] r;
+        public static object[] u;
+        public static object[] v;
+        public static object[] w;
+        public static object[] y;
+        public static object[] z;
+        public static object[] aa;
+        public static object[] ab;
+        public static object[] ac;
+        public static object[] ad;
+        public static object[] ae;
+        public static object[] af;
+        public static object[] ag;
+        public static object[] ah;
+        public static object[] ai;
+        public static object[] aj;
+        public static object[] ak;
+        public static bool al;
+        public static void Main()
+        {
+            InitModule();
+            InitVariables();
+            Run();
+            // Run returns only when C is 224, so this runs only after that.
+            PABCSystem_implementation______.PABCSystem_implementation______.az();
+        }
+        public static void Run()
+        {
+            do
+            {
+                PABCSystem.PABCSystem.Writeln((object)"ВВодим кол-во денег");
+                PABCSystem.PABCSystem.Read(ref A);
+                PABCSystem.PABCSystem.Readln();
+                PABCSystem.PABCSystem.Writeln((object)"Стоимость 1 упаковки");
+                PABCSystem.PABCSystem.Read(ref B);
+                PABCSystem.PABCSystem.Readln();
+                PABCSystem.PABCSystem.Writeln((object)"За какое кол-во упаковок можно получить дополнительную");
+                PABCSystem.PABCSystem.Read(ref D);
+                PABCSystem.PABCSystem.Readln();
+                PABCSystem.PABCSystem.Writeln((object)"За какое кол-во упаковок идёт 2 акция");
+                PABCSystem.PABCSystem.Read(ref E);
+                PABCSystem.PABCSystem.Readln();
+                // Integer division drops the remainder: A=100, B=15 gives N=6. B=0 throws
+                // DivideByZeroException.
+                N = A / B;
+                PABCSystem.PABCSystem.Writeln((object)N);
+				// First promotion: one extra package per D bought, at most ten. Example: N=6, D=2
+				// gives F=4,2,0 and G=3, so Z=9. With D=0 every check passes and G gains ten. If
+				// D>N, F is not set here and keeps its value from the previous pass.
+				if (!(D>N))
+                {
+                    F = N - D;
+                    G++;
+                }
+                // Each check keeps D<=F before subtracting, so the unsigned F cannot wrap below
+                // zero.
+                if (!(D>F))
+                {
+                    F -= D;
+                    G++;
+                }
+                if (!(D > F))
+                {
+                    F -= D;
+                    G++;
+                }
+                if (!(D > F))
+                {
+                    F -= D;
+                    G++;
+                }
+                if (!(D > F))
+                {
+                    F -= D;
+                    G++;
+                }
+                if (!(D > F))
+                {
+                    F -= D;
+                    G++;
+                }
+                if (!(D > F))
+                {
+                    F -= D;
+                    G++;
+                }
+                if (!(D > F))
+                {
+                    F -= D;
+                    G++;
+                }
+                if (!(D > F))
+                {
+                    F -= D;
+                    G++;
+                }
+                if (!(D > F))
+                {
+                    F -= D;
+                    G++;
+                }
+                Z = N + G;
+                // Second promotion: J = N + N/B, and K adds N-E. Example: N=6, B=15, E=3 gives
+                // I=96, J=6, H=3, K=9. When E>N, H and J keep their earlier values, zero on the
+                // first pass.
+                if (!(E>N))
+                {
+                    H = N - E;
+                    I = N * B;
+                    I += N;
+                    J = I / B;
+                }
+                K = J + H;
+                // Half the money, rounded down: A=100 gives L=50 and P=3 with B=15.
+                L = A / 2;
+                P = L / B;
+                if (!(D > P))
+                {
+                    M = P - D;
+                    O++;
+                }
+                if (!(E > P))
+                {
+                    H = P - E;
+                    I = N * B;
+                    I += P;
+                    J = I / B;
+                }
+                if (!(E > P))
+                {
+                    H = P - E;
+                    I = N * B;
+                    I += P;
+                    J = I / B;
+                }
+                if (!(E > P))
+                {
+                    H = P - E;
+                    I = N * B;
+                    I += P;
+                    J = I / B;
+                }
+                if (!(E > P))
+                {
+                    H = P - E;
+                    I = N * B;
+                    I += P;
+                    J = I / B;
+                }
+                if (!(E > P))
+                {
+                    H = P - E;
+                    I = N * B;
+                    I += P;
+                    J = I / B;
+                }
+                if (!(E > P))
+                {
+                    H = P - E;
+                    I = N * B;
+                    I += P;
+                    J = I / B;
+                }
+                if (!(E > P))
+                {
+                    H = P - E;
+                    I = N * B;
+                    I += P;
+                    J = I / B;
+                }
+                if (!(E > P))
+                {
+                    H = P - E;
+                    I = N * B;
+                    I += P;
+                    J = I / B;
+                }
+                Q = J + H;
+                // C takes the larger of K and Z. On a tie both branches run and C ends as Z.
+                if (!(Z > K))
+                {
+                    C = K;
+                }
+                if (!(K > Z))
+                {
+                    C = Z;
+                }
+                System.Array.Resize(ref q, 3);
+                q[0] = "Без акций можно купить: ";
+                q[1] = N;
+                q[2] = " упаковок";
+                PABCSystem.PABCSystem.Writeln(q);
+                System.Array.Resize(ref v, 3);
+                v[0] = "По первой акции можно купить ";
+                v[1] = Z;
+                v[2] = " упаковок";
+                PABCSystem.PABCSystem.Writeln(v);
+                System.Array.Resize(ref z, 3);
+                z[0] = "По второй акции можно купить: ";
+                z[1] = K;
+                z[2] = " упаковок";
+                PABCSystem.PABCSystem.Writeln(z);
+                System.Array.Resize(ref ac, 3);
+                ac[0] = "Испльзуя обе акции пополам можно купить: ";
+                ac[1] = Q;
+                ac[2] = " упаковок";
+                PABCSystem.PABCSystem.Writeln(ac);
+                // On a tie both messages print.
+                if (!(Z>K))
+                {
+                    PABCSystem.PABCSystem.Writeln((object)"Выгодно по 2 акции");
+                }
+                if (!(K > Z))
+                {
+                    PABCSystem.PABCSystem.Writeln((object)"Выгодно по 1 акции");
+                }
+                System.Array.Resize<object>(ref ah, 3);
+                ah[0] = "Самое выгодное число: ";
+                ah[1] = C;
+                ah[2] = " упаковок";
+                PABCSystem.PABCSystem.Writeln(ah);
+                PABCSystem.PABCSystem.Writeln((object)"-----------------------------------------------------------------------");
+                // Pauses ten seconds before the next prompt.
+                PABCSystem.PABCSystem.Sleep(10000);
+            }
+            while (!(C == 224));
+        }
+        public static void InitModule()
+        {
+            // The al flag makes repeat calls do nothing, so the config keys are added only once.
+            if (!al)
+            {
+                al = true;
+                PABCSystem.PABCSystem.IsConsoleApplication = true;
+                PABCSystem.PABCSystem.__CONFIG__.Add("locale", (Object)"ru");
+                PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", (Object)"ru-RU");
+                PABCSystem_implementation______.PABCSystem_implementation______.ay();
+                PABCExtensions_implementation______.PABCExtensions_implementation______.ba();
+            }
+        }
+        public static void InitVariables()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace PABCExtensions
+{
+  [ExtensionsMarker]
+  public class PABCExtensions
+  {
+    static PABCExtensions()
+    {
+    }
+    /// <summary>
+    /// Calling this runs the class's static constructor first, at most once.
+    /// </summary>
+    public static void __InitModule()
+    {
+    }
+  }
+  public class ExtensionsMarkerAttribute : System.Attribute
+  {
+    public ExtensionsMarkerAttribute() { }
+  }
+}

@@ -1,0 +1,96 @@
+using System;
+using PABCSystem;
+using System.Threading;
+
+namespace randomazer
+{
+  public class Program
+  {
+    public static long ogr;
+    public static long maxn;
+    public static long minn;
+    public static long num;
+    public static string otv;
+    public static Thread generatego;
+    public static object[] reserved1;
+    public static object[] reserved2;
+    public static object[] reserved3;
+    public static object[] reserved4;
+    public static void Main()
+    {
+      InitializeRuntime();
+      InitializeVariables();
+      RunMain();
+      PABCSystem_implementation______.PABCSystem_implementation______.af();
+    }
+    
+    public static void generate()
+    {
+      bool extra = false;
+      if ((otv != "Да") | (otv != "да") | (otv != "ДА"))
+      {
+        num = PABCSystem.PABCSystem.Random(1215752192);
+      }
+      // For a yes answer this overwrites the value set just above, and the cast to int keeps only
+      // the low 32 bits of maxn.
+      if (((otv == "Да") | extra) | (otv == "да") | extra | (otv == "ДА"))
+      {
+        num = PABCSystem.PABCSystem.Random((int) maxn);
+      }
+      PABCSystem.PABCSystem.Writeln("Ответ: ", num);
+    }
+    
+    public static void RunMain()
+    {
+      bool extra = false;
+      PABCSystem.PABCSystem.Writeln("Добро пожаловать в рандомайзер!");
+      // The exit word is checked only after a number is generated, so typing it still prints one
+      // more answer.
+      do
+      {
+        PABCSystem.PABCSystem.Writeln("Будут ли ограничения по генерации?");
+        PABCSystem.PABCSystem.Read( ref otv);
+        // Discards the rest of the input line so the next Read starts on fresh input.
+        PABCSystem.PABCSystem.Readln();
+        if ((otv == "Да") | extra | (otv == "да") | extra | (otv == "ДА"))
+        {
+          ogr = 1;
+          PABCSystem.PABCSystem.Write("Максимальное число: ");
+          PABCSystem.PABCSystem.Read( ref maxn);
+          PABCSystem.PABCSystem.Readln();
+          PABCSystem.PABCSystem.Write("Минимальное число: ");
+          PABCSystem.PABCSystem.Read( ref minn);
+          PABCSystem.PABCSystem.Readln();
+        }
+        generatego = new Thread ((state) =>
+        {
+          generate();
+        }
+        );
+        generatego.Start();
+        // The pause gives the background thread time to print its answer before the loop asks the
+        // next question.
+        PABCSystem.PABCSystem.Sleep(1000);
+      }
+      while(!(otv == "Выход"));
+    }
+    
+    public static void InitializeRuntime()
+    {
+      
+      // The flag makes repeated calls add the locale keys only once.
+      if (!initialized)
+      {
+        initialized = true;
+        PABCSystem.PABCSystem.IsConsoleApplication = true;
+        PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
+        PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
+        PABCSystem_implementation______.PABCSystem_implementation______.ae();
+        PABCExtensions_implementation______.PABCExtensions_implementation______.ag();
+      }
+    }
+    
+    public static void InitializeVariables() => otv = "";
+    public static bool initialized;
+  }
+}
