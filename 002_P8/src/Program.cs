@@ -9,10 +9,10 @@ namespace P8
     public static void Main()
     {
       // The three calc calls run in this order before the final call.
-      calc.calc.av();
-      calc.calc.aw();
-      calc.calc.au();
-      PABCSystem_implementation______.PABCSystem_implementation______.ae();
+      calc.calc.ReadExpression();
+      calc.calc.Calculate();
+      calc.calc.PrintResult();
+      PABCSystem_implementation______.PABCSystem_implementation______.FinalizeModule();
     }
   }
 }

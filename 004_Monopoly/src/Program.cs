@@ -252,7 +252,7 @@ namespace Monopoly
             InitRuntime();
             InitStrings();
             Play();
-            PABCSystem_implementation______.PABCSystem_implementation______.pj();
+            PABCSystem_implementation______.PABCSystem_implementation______.FinalizeModule();
         }
         
         public static void Play()
@@ -1211,8 +1211,8 @@ namespace Monopoly
                 // The locale entries are added before the runtime calls that follow.
                 PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
                 PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
-                PABCSystem_implementation______.PABCSystem_implementation______.pi();
-                PABCExtensions_implementation______.PABCExtensions_implementation______.pk();
+                PABCSystem_implementation______.PABCSystem_implementation______.InitializeModule();
+                PABCExtensions_implementation______.PABCExtensions_implementation______.InitializeModule();
             }
         }
         

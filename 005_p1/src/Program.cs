@@ -56,7 +56,7 @@ namespace p1
             InitVariables();
             Run();
             // Run returns only when C is 224, so this runs only after that.
-            PABCSystem_implementation______.PABCSystem_implementation______.az();
+            PABCSystem_implementation______.PABCSystem_implementation______.FinalizeModule();
         }
         public static void Run()
         {
@@ -268,8 +268,8 @@ namespace p1
                 PABCSystem.PABCSystem.IsConsoleApplication = true;
                 PABCSystem.PABCSystem.__CONFIG__.Add("locale", (Object)"ru");
                 PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", (Object)"ru-RU");
-                PABCSystem_implementation______.PABCSystem_implementation______.ay();
-                PABCExtensions_implementation______.PABCExtensions_implementation______.ba();
+                PABCSystem_implementation______.PABCSystem_implementation______.InitializeModule();
+                PABCExtensions_implementation______.PABCExtensions_implementation______.InitializeModule();
             }
         }
         public static void InitVariables()

@@ -23,7 +23,7 @@ Initialize();
 BeforeRun();
 Run();
 // Reached only after Run returns, which happens once 225 has been entered.
-PABCSystem_implementation______.PABCSystem_implementation______.ak();
+PABCSystem_implementation______.PABCSystem_implementation______.FinalizeModule();
 }
 public static void Run()
 {
@@ -38,35 +38,35 @@ PABCSystem.PABCSystem.Readln();
 // the final branch.
 if ((x>=0) && (x<=9))
 {
-PABCSystem.PABCSystem.writeln((((object)("\u041e\u0434\u043d\u043e\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
+PABCSystem.PABCSystem.Writeln((((object)("\u041e\u0434\u043d\u043e\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
 }
 else if ((x>=10) && (x<=99))
 {
-PABCSystem.PABCSystem.writeln((((object)("\u0414\u0432\u0443\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
+PABCSystem.PABCSystem.Writeln((((object)("\u0414\u0432\u0443\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
 }
 else if ((x>=100) && (x<=999))
 {
-PABCSystem.PABCSystem.writeln((((object)("\u0422\u0440\u0451\u0445\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
+PABCSystem.PABCSystem.Writeln((((object)("\u0422\u0440\u0451\u0445\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
 }
 else if ((x>=1000) && (x<=9999))
 {
-PABCSystem.PABCSystem.writeln((((object)("\u0427\u0435\u0442\u044b\u0440\u0451\u0445\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
+PABCSystem.PABCSystem.Writeln((((object)("\u0427\u0435\u0442\u044b\u0440\u0451\u0445\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
 }
 else if ((x>=10000) && (x<=99999))
 {
-PABCSystem.PABCSystem.writeln((((object)("\u041f\u044f\u0442\u0438\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
+PABCSystem.PABCSystem.Writeln((((object)("\u041f\u044f\u0442\u0438\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
 }
 else if ((x>=100000) && (x<=999999))
 {
-PABCSystem.PABCSystem.writeln((((object)("\u0428\u0435\u0441\u0442\u0438\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
+PABCSystem.PABCSystem.Writeln((((object)("\u0428\u0435\u0441\u0442\u0438\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
 }
 else if ((x>=1000000) && (x<=9999999))
 {
-PABCSystem.PABCSystem.writeln((((object)("\u0421\u0435\u043c\u0438\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
+PABCSystem.PABCSystem.Writeln((((object)("\u0421\u0435\u043c\u0438\u0437\u043d\u0430\u0447\u043d\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
 }
 else
 {
-PABCSystem.PABCSystem.writeln((((object)("\u0441\u043b\u0438\u0448\u043a\u043e\u043c \u0431\u043e\u043b\u044c\u0448\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
+PABCSystem.PABCSystem.Writeln((((object)("\u0441\u043b\u0438\u0448\u043a\u043e\u043c \u0431\u043e\u043b\u044c\u0448\u043e\u0435 \u0447\u0438\u0441\u043b\u043e"))));
 }
 
 
@@ -86,8 +86,8 @@ isInitialized = true;
 PABCSystem.PABCSystem.IsConsoleApplication = true;
 PABCSystem.PABCSystem.__CONFIG__.Add("locale",(("ru")));
 PABCSystem.PABCSystem.__CONFIG__.Add("full_locale",(("ru-RU")));
-PABCSystem_implementation______.PABCSystem_implementation______.aj();
-PABCExtensions_implementation______.PABCExtensions_implementation______.al();
+PABCSystem_implementation______.PABCSystem_implementation______.InitializeModule();
+PABCExtensions_implementation______.PABCExtensions_implementation______.InitializeModule();
 }
 }
 public static void BeforeRun()

@@ -19,7 +19,7 @@ namespace P6
 			Initialize();
 			ResetSeason();
 			RunSeasonLoop();
-			global::PABCSystem_implementation______.PABCSystem_implementation______.af();
+			global::PABCSystem_implementation______.PABCSystem_implementation______.FinalizeModule();
 		}
 		
 		public static void RunSeasonLoop()
@@ -42,7 +42,7 @@ namespace P6
 				Season = (string)("Лето");
 				else
 				Season = (string)("Осень");
-				PABCSystem.PABCSystem.writeln(((object)"Это "), ((object)Season));
+				PABCSystem.PABCSystem.Writeln(((object)"Это "), ((object)Season));
 			}
 			while(!(Month == 228));
 		}
@@ -56,8 +56,8 @@ namespace P6
 				PABCSystem.PABCSystem.IsConsoleApplication = (bool)(true);
 				PABCSystem.PABCSystem.__CONFIG__.Add("locale", ((object)"ru"));
 				PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", ((object)"ru-RU"));
-				global::PABCSystem_implementation______.PABCSystem_implementation______.ae();
-				global::PABCExtensions_implementation______.PABCExtensions_implementation______.ag();
+				global::PABCSystem_implementation______.PABCSystem_implementation______.InitializeModule();
+				global::PABCExtensions_implementation______.PABCExtensions_implementation______.InitializeModule();
 			}
 		}
 		

@@ -18,7 +18,7 @@ namespace P7
 			Initialize();
 			Cleanup();
 			RunQuadrantLoop();
-			PABCSystem_implementation______.PABCSystem_implementation______.ag();
+			PABCSystem_implementation______.PABCSystem_implementation______.FinalizeModule();
 		}
 		
 		public static void RunQuadrantLoop()
@@ -35,7 +35,7 @@ namespace P7
 				if (x > 0)
 				if (y > 0) Quater = 1; else Quater = 4; else
 				if (y > 0) Quater = 2; else Quater = 3;
-				PABCSystem.PABCSystem.writeln("Номер четверти = ", Quater);
+				PABCSystem.PABCSystem.Writeln("Номер четверти = ", Quater);
 			} while(!(x == 228));
 		}
 		
@@ -48,8 +48,8 @@ namespace P7
 				PABCSystem.PABCSystem.IsConsoleApplication = true;
 				PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
 				PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
-				PABCSystem_implementation______.PABCSystem_implementation______.af();
-				PABCExtensions_implementation______.PABCExtensions_implementation______.ah();
+				PABCSystem_implementation______.PABCSystem_implementation______.InitializeModule();
+				PABCExtensions_implementation______.PABCExtensions_implementation______.InitializeModule();
 			}
 		}
 		

@@ -21,7 +21,7 @@ namespace randomazer
       InitializeRuntime();
       InitializeVariables();
       RunMain();
-      PABCSystem_implementation______.PABCSystem_implementation______.af();
+      PABCSystem_implementation______.PABCSystem_implementation______.FinalizeModule();
     }
     
     public static void generate()
@@ -85,8 +85,8 @@ namespace randomazer
         PABCSystem.PABCSystem.IsConsoleApplication = true;
         PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
         PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
-        PABCSystem_implementation______.PABCSystem_implementation______.ae();
-        PABCExtensions_implementation______.PABCExtensions_implementation______.ag();
+        PABCSystem_implementation______.PABCSystem_implementation______.InitializeModule();
+        PABCExtensions_implementation______.PABCExtensions_implementation______.InitializeModule();
       }
     }
     

@@ -7,6 +7,8 @@ namespace App.Threading
 {
     public sealed partial class OneBasedThreadArray : IEnumerable<Thread>, IEnumerable
     {
+        private System.Threading.Thread[] NullBasedArray;
+
         /// <summary>
         /// Every instance holds exactly 64 slots, all null until set; Clone, == and != rely on this
         /// fixed length.

@@ -31,7 +31,7 @@ namespace client
       InitModules();
       InitVariables();
       Run();
-      PABCSystem_implementation______.PABCSystem_implementation______.ap();
+      PABCSystem_implementation______.PABCSystem_implementation______.FinalizeModule();
     }
     
     public static void send()
@@ -40,7 +40,7 @@ namespace client
       {
         PABCSystem.PABCSystem.Read(ref cl_str);
         PABCSystem.PABCSystem.Readln();
-        s_str.Write(Encoding.Default.GetBytes(cl_str), 0, cl_str.Length);
+        s_str.Write(Encoding.Default.GetBytes(cl_str), 0, Encoding.Default.GetByteCount(cl_str));
       }
     }
     
@@ -89,7 +89,7 @@ namespace client
           PABCSystem.PABCSystem.Read(ref name);
           PABCSystem.PABCSystem.Readln();
           s_str = client.GetStream();
-          s_str.Write(Encoding.Default.GetBytes(name), 0, name.Length);
+          s_str.Write(Encoding.Default.GetBytes(name), 0, Encoding.Default.GetByteCount(name));
           PABCSystem.PABCSystem.Writeln("Подключено к ", s_ip);
           // The greeting is read before the threads start, so it is printed first and the read
           // thread does not take it.
@@ -126,9 +126,9 @@ namespace client
         PABCSystem.PABCSystem.IsConsoleApplication = true;
         PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
         PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
-        PABCSystem_implementation______.PABCSystem_implementation______.ao();
-        PABCExtensions_implementation______.PABCExtensions_implementation______.aq();
-        CRT_implementation______.CRT_implementation______.ar();
+        PABCSystem_implementation______.PABCSystem_implementation______.InitializeModule();
+        PABCExtensions_implementation______.PABCExtensions_implementation______.InitializeModule();
+        CRT_implementation______.CRT_implementation______.InitializeModule();
       }
     }
     

@@ -7,11 +7,8 @@ namespace PABCExtensions
     }
     
     [ModuleInit()]
-    public class PABCExtensions
+    public partial class PABCExtensions
     {
-        public static void __InitModule()
-        {
-        }
     }
 }
 
@@ -25,7 +22,7 @@ namespace PABCExtensions_implementation______
     /// InitializeModule only forwards to __InitModule, which currently has an empty body.
     /// </summary>
     [PABCExtensionsImplementation()]
-    public class PABCExtensions_implementation______
+    public partial class PABCExtensions_implementation______
     {
         public static void InitializeModule()
         {

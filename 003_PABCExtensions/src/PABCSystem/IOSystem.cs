@@ -3,7 +3,7 @@ namespace PABCSystem
     /// <summary>
     /// Console-style input and output contract with a typed read overload per primitive.
     /// </summary>
-    public interface IOSystem
+    public partial interface IOSystem
     {
         int peek();
         char read_symbol();

@@ -8,4 +8,18 @@ namespace PABCSystem_implementation______
     public class PABCSystemImplementationAttribute : System.Attribute
     {
     }
+    
+    [PABCSystemImplementation()]
+    public class PABCSystem_implementation______
+    {
+        public static void InitializeModule()
+        {
+            PABCSystem.PABCSystem.__InitModule();
+        }
+        
+        public static void FinalizeModule()
+        {
+            System.Console.Out.Flush();
+        }
+    }
 }

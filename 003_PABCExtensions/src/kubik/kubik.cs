@@ -9,7 +9,7 @@ namespace kubik
     {
         static kubik()
         {
-            PABCSystem.PABCSystem.ab();
+            PABCSystem.PABCSystem.__InitModule();
         }
 
         /// <summary>

@@ -7,4 +7,12 @@ namespace CRT_implementation______
   {
     public CrtImplementationAttribute() { }
   }
+  [CrtImplementation]
+  public class CRT_implementation______
+  {
+    public static void InitializeModule()
+    {
+      CRT.CRT.__InitModule();
+    }
+  }
 }

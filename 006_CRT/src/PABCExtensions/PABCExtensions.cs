@@ -1,7 +1,7 @@
 namespace PABCExtensions
 {
   [ExtensionsMarker]
-  public class PABCExtensions
+  public partial class PABCExtensions
   {
     static PABCExtensions()
     {

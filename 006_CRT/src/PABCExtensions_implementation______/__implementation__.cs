@@ -1,7 +1,7 @@
 namespace PABCExtensions_implementation______
 {
   [Bootstrap]
-  public class PABCExtensions_implementation______
+  public partial class PABCExtensions_implementation______
   {
     public static void Initialize()
     {

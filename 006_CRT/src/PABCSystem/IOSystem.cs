@@ -1,14 +1,7 @@
 namespace PABCSystem
 {
-  public interface IOSystem
+  public partial interface IOSystem
   {
-    void write(object obj);
-    /// <summary>
-    /// Pointer overload needs an unsafe context to implement or call.
-    /// </summary>
-    unsafe void write(void* p);
-    void writeln();
-    char read_symbol();
     /// <summary>
     /// Read overloads take ref so results land in caller's variable.
     /// </summary>
@@ -25,7 +18,6 @@ namespace PABCSystem
     void Read(ref ulong x);
     void Read(ref float x);
     void Read(ref bool x);
-    void readln();
     int Peek();
   }
 }
