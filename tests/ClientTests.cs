@@ -75,10 +75,14 @@ namespace Tests
 
         static void WaitFor(StringBuilder printed, string text)
         {
-            for (int wait = 0; wait < 200 && !printed.ToString().Contains(text); wait++)
+            string seen = "";
+            for (int wait = 0; wait < 200 && !seen.Contains(text); wait++)
+            {
                 Thread.Sleep(100);
-            lock (printed)
-                Assert.Contains(text, printed.ToString());
+                lock (printed)
+                    seen = printed.ToString();
+            }
+            Assert.Contains(text, seen);
         }
     }
 }

@@ -22,7 +22,6 @@ namespace Tests
                 StandardOutputEncoding = Encoding.UTF8,
             };
             Process process = Process.Start(info);
-            process.ErrorDataReceived += (sender, e) => { };
             process.BeginErrorReadLine();
             return process;
         }

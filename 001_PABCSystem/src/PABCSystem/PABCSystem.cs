@@ -63,12 +63,14 @@ namespace PABCSystem
 			return c;
 		}
 
+		static bool IsSpace(int c) => c == ' ' || c == '\t' || c == '\n';
+
 		static string ReadWord()
 		{
-			while (PeekChar() == ' ' || PeekChar() == '\t' || PeekChar() == '\n')
+			while (IsSpace(PeekChar()))
 				NextChar();
 			string word = "" + (char)NextChar();
-			while (PeekChar() != -1 && PeekChar() != ' ' && PeekChar() != '\t' && PeekChar() != '\n')
+			while (PeekChar() != -1 && !IsSpace(PeekChar()))
 				word += (char)NextChar();
 			return word;
 		}
