@@ -36,7 +36,10 @@ namespace Tests
         [Fact]
         public void P1_ComparesThePromotions_AndEndsWhenTheBestIs224()
         {
-            string output = Programs.Run("p1", "100\n1\n1000\n76\n");
+            // The first pass, 100, 15, 2, 3, gives 9 on the first promotion and a tie; the second
+            // pass must count from zero again.
+            string all = Programs.Run("p1", "100\n15\n2\n3\n100\n1\n1000\n76\n");
+            string output = all.Substring(all.IndexOf("-----"));
             Assert.Contains("Без акций можно купить: 100 упаковок", output);
             Assert.Contains("По первой акции можно купить 100 упаковок", output);
             Assert.Contains("По второй акции можно купить: 224 упаковок", output);
@@ -47,11 +50,11 @@ namespace Tests
         }
 
         [Fact]
-        public void Randomazer_KeepsBelowTheMaximum_AndEndsAfterExit()
+        public void Randomazer_KeepsFromTheMinimumToBelowTheMaximum_AndEndsAfterExit()
         {
-            string output = Programs.Run("randomazer", "Да\n10\n0\nВыход\n");
+            string output = Programs.Run("randomazer", "Да\n1000\n990\nВыход\n");
             int answer = int.Parse(Regex.Match(output, "Ответ: (\\d+)").Groups[1].Value);
-            Assert.InRange(answer, 0, 9);
+            Assert.InRange(answer, 990, 999);
         }
     }
 }

@@ -62,6 +62,7 @@ namespace p1
         {
             do
             {
+                F = G = H = J = 0;
                 PABCSystem.PABCSystem.Writeln((object)"ВВодим кол-во денег");
                 PABCSystem.PABCSystem.Read(ref A);
                 PABCSystem.PABCSystem.Readln();
@@ -80,7 +81,7 @@ namespace p1
                 PABCSystem.PABCSystem.Writeln((object)N);
 				// First promotion: one extra package per D bought, at most ten. Example: N=6, D=2
 				// gives F=4,2,0 and G=3, so Z=9. With D=0 every check passes and G gains ten. If
-				// D>N, F is not set here and keeps its value from the previous pass.
+				// D>N, F is not set here and stays 0.
 				if (!(D>N))
                 {
                     F = N - D;
@@ -135,8 +136,7 @@ namespace p1
                 }
                 Z = N + G;
                 // Second promotion: J = N + N/B, and K adds N-E. Example: N=6, B=15, E=3 gives
-                // I=96, J=6, H=3, K=9. When E>N, H and J keep their earlier values, zero on the
-                // first pass.
+                // I=96, J=6, H=3, K=9. When E>N, H and J stay 0.
                 if (!(E>N))
                 {
                     H = N - E;

@@ -31,11 +31,11 @@ namespace randomazer
       {
         num = PABCSystem.PABCSystem.Random(1215752192);
       }
-      // For a yes answer this overwrites the value set just above, and the cast to int keeps only
-      // the low 32 bits of maxn.
+      // For a yes answer this overwrites the value set just above with one from minn up to below
+      // maxn; the cast to int keeps only the low 32 bits of maxn - minn.
       if (((otv == "Да") | extra) | (otv == "да") | extra | (otv == "ДА"))
       {
-        num = PABCSystem.PABCSystem.Random((int) maxn);
+        num = minn + PABCSystem.PABCSystem.Random((int) (maxn - minn));
       }
       PABCSystem.PABCSystem.Writeln("Ответ: ", num);
     }

@@ -13,16 +13,15 @@ namespace kubik
         }
 
         /// <summary>
-        /// Each die is Random(7), so values run 0 to 6 and the sum 0 to 12; a roll of 3 and 4 from
-        /// position 10 returns 17.
+        /// Each die shows 1 to 6 and the sum 2 to 12; a roll of 3 and 4 from position 10 returns 17.
         /// </summary>
         public static long getkubik(string PlayerName, long pozition)
         {
             PABCSystem.PABCSystem.Writeln(PlayerName, " кидает кубики");
             // Blocks the calling thread for five seconds before the roll.
             PABCSystem.PABCSystem.Sleep(5000);
-            int num1 = PABCSystem.PABCSystem.Random(7);
-            int num2 = PABCSystem.PABCSystem.Random(7);
+            int num1 = PABCSystem.PABCSystem.Random(6) + 1;
+            int num2 = PABCSystem.PABCSystem.Random(6) + 1;
             PABCSystem.PABCSystem.Writeln("Выпало ", num1, " и ", num2);
             var cubes = num1 + num2;
             return cubes + pozition;
