@@ -35,6 +35,8 @@ namespace Tests
                 Assert.Equal("Всем привет", Receive(stream, "Всем привет"));
                 stream.Write(Encoding.UTF8.GetBytes("Петя: Здравствуй"));
                 WaitFor(printed, "Петя: Здравствуй");
+                connection.Close();
+                Assert.True(client.WaitForExit(10000), "the client goes on after the server has closed");
             }
             finally
             {

@@ -27,23 +27,24 @@ namespace Tests
         }
 
         [Fact]
-        public void P9_NamesTheKindOfEachSymbol()
+        public void P9_NamesTheKindOfEachSymbol_AndEndsAfterCode228()
         {
-            string output = Programs.Run("P9", "a\nZ\n5\nж\nЖ\n");
-            Assert.Matches("маленькая английская.*\\s+.*большая английская.*\\s+.*цифра\\s+.*маленькая русская.*\\s+.*большая русская", output);
+            string output = Programs.Run("P9", "a\nZ\n5\nж\nЖ\nä\nb\n");
+            Assert.Matches("маленькая английская.*\\s+.*большая английская.*\\s+.*цифра\\s+.*маленькая русская.*\\s+.*большая русская.*\\s+Введите символ: $", output);
         }
 
         [Fact]
         public void P1_ComparesThePromotions_AndEndsWhenTheBestIs224()
         {
-            // The first pass, 100, 15, 2, 3, gives 9 on the first promotion and a tie; the second
-            // pass must count from zero again.
+            // The first pass, 100, 15, 2, 3, gives 9 on the first promotion, a tie, and 3+1 and 3
+            // on half the money each; the second pass must count from zero again.
             string all = Programs.Run("p1", "100\n15\n2\n3\n100\n1\n1000\n76\n");
+            Assert.Contains("Испльзуя обе акции пополам можно купить: 7 упаковок", all.Remove(all.IndexOf("-----")));
             string output = all.Substring(all.IndexOf("-----"));
             Assert.Contains("Без акций можно купить: 100 упаковок", output);
             Assert.Contains("По первой акции можно купить 100 упаковок", output);
             Assert.Contains("По второй акции можно купить: 224 упаковок", output);
-            Assert.Contains("Испльзуя обе акции пополам можно купить: 224 упаковок", output);
+            Assert.Contains("Испльзуя обе акции пополам можно купить: 50 упаковок", output);
             Assert.Contains("Выгодно по 2 акции", output);
             Assert.DoesNotContain("Выгодно по 1 акции", output);
             Assert.Contains("Самое выгодное число: 224 упаковок", output);
@@ -52,9 +53,10 @@ namespace Tests
         [Fact]
         public void Randomazer_KeepsFromTheMinimumToBelowTheMaximum_AndEndsAfterExit()
         {
-            string output = Programs.Run("randomazer", "Да\n1000\n990\nВыход\n");
-            int answer = int.Parse(Regex.Match(output, "Ответ: (\\d+)").Groups[1].Value);
-            Assert.InRange(answer, 990, 999);
+            string output = Programs.Run("randomazer", "Да\n1000\n990\nДа\n4000000000\n1000000000\nВыход\n");
+            MatchCollection answers = Regex.Matches(output, "Ответ: (\\d+)");
+            Assert.InRange(long.Parse(answers[0].Groups[1].Value), 990, 999);
+            Assert.InRange(long.Parse(answers[1].Groups[1].Value), 1000000000, 3999999999);
         }
     }
 }

@@ -62,7 +62,7 @@ namespace p1
         {
             do
             {
-                F = G = H = J = 0;
+                F = G = H = J = O = 0;
                 PABCSystem.PABCSystem.Writeln((object)"ВВодим кол-во денег");
                 PABCSystem.PABCSystem.Read(ref A);
                 PABCSystem.PABCSystem.Readln();
@@ -145,9 +145,11 @@ namespace p1
                     J = I / B;
                 }
                 K = J + H;
-                // Half the money, rounded down: A=100 gives L=50 and P=3 with B=15.
+                // Half the money, rounded down: A=100 gives L=50 and P=3 with B=15. H and J start
+                // again from 0, so when E>P they do not keep the full-money values.
                 L = A / 2;
                 P = L / B;
+                H = J = 0;
                 if (!(D > P))
                 {
                     M = P - D;
@@ -156,60 +158,61 @@ namespace p1
                 if (!(E > P))
                 {
                     H = P - E;
-                    I = N * B;
+                    I = P * B;
                     I += P;
                     J = I / B;
                 }
                 if (!(E > P))
                 {
                     H = P - E;
-                    I = N * B;
+                    I = P * B;
                     I += P;
                     J = I / B;
                 }
                 if (!(E > P))
                 {
                     H = P - E;
-                    I = N * B;
+                    I = P * B;
                     I += P;
                     J = I / B;
                 }
                 if (!(E > P))
                 {
                     H = P - E;
-                    I = N * B;
+                    I = P * B;
                     I += P;
                     J = I / B;
                 }
                 if (!(E > P))
                 {
                     H = P - E;
-                    I = N * B;
+                    I = P * B;
                     I += P;
                     J = I / B;
                 }
                 if (!(E > P))
                 {
                     H = P - E;
-                    I = N * B;
+                    I = P * B;
                     I += P;
                     J = I / B;
                 }
                 if (!(E > P))
                 {
                     H = P - E;
-                    I = N * B;
+                    I = P * B;
                     I += P;
                     J = I / B;
                 }
                 if (!(E > P))
                 {
                     H = P - E;
-                    I = N * B;
+                    I = P * B;
                     I += P;
                     J = I / B;
                 }
-                Q = J + H;
+                // Both promotions on half the money: P+O on the first and J+H on the second.
+                Q = J + H + P + O;
                 // C takes the larger of K and Z. On a tie both branches run and C ends as Z.
                 if (!(Z > K))
                 {

@@ -12,7 +12,11 @@ namespace P9
             do
             {
                 Console.Write("Введите символ: ");
-                Symbol = Convert.ToChar(Console.Read());
+                // x keeps the code of the symbol, so the loop ends after ä (228), and at the end of
+                // input, where Read gives -1.
+                x = Console.Read();
+                if (x == -1) break;
+                Symbol = Convert.ToChar(x);
                 // Drops the rest of the line, newline included, so the next Read waits for new
                 // input.
                 Console.ReadLine();

@@ -32,10 +32,10 @@ namespace randomazer
         num = PABCSystem.PABCSystem.Random(1215752192);
       }
       // For a yes answer this overwrites the value set just above with one from minn up to below
-      // maxn; the cast to int keeps only the low 32 bits of maxn - minn.
+      // maxn.
       if (((otv == "Да") | extra) | (otv == "да") | extra | (otv == "ДА"))
       {
-        num = minn + PABCSystem.PABCSystem.Random((int) (maxn - minn));
+        num = minn + PABCSystem.PABCSystem.Random(maxn - minn);
       }
       PABCSystem.PABCSystem.Writeln("Ответ: ", num);
     }

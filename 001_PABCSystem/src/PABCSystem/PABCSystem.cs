@@ -101,6 +101,7 @@ namespace PABCSystem
 
 		public static void Sleep(int ms) => System.Threading.Thread.Sleep(ms);
 		public static int Random(int n) => rnd.Next(n);
+		public static long Random(long n) => rnd.NextInt64(n);
 		public static void Randomize() => rnd = new System.Random();
 	}
 }

@@ -48,8 +48,10 @@ namespace client
     {
       while (true)
       {
-        // Read blocks until data arrives, and only the bytes it reports are decoded.
+        // Read blocks until data arrives, and only the bytes it reports are decoded. It gives 0
+        // once the server closes the connection, and the loop ends.
         length = s_str.Read(s_raw, 0, s_raw.Length);
+        if (length == 0) break;
         cl_stro = Encoding.Default.GetString(s_raw, 0, length);
         PABCSystem.PABCSystem.Writeln(cl_stro);
       }
@@ -96,8 +98,10 @@ namespace client
           length = s_str.Read(s_raw, 0, s_raw.Length);
           cl_str = Encoding.Default.GetString(s_raw, 0, length);
           PABCSystem.PABCSystem.Writeln(cl_str);
-          // Both threads share s_str: one only writes and the other only reads.
+          // Both threads share s_str: one only writes and the other only reads. The writing
+          // thread runs in the background, so the program ends when the reading one does.
           thr_s = new Thread(send);
+          thr_s.IsBackground = true;
           thr_s.Start();
           thr_r = new Thread(read);
           thr_r.Start();
@@ -105,15 +109,11 @@ namespace client
       }
       catch (System.Exception)
       {
-        // Only a failed connection is reported here; errors after connecting pass without a
-        // message.
-        if (!client.Connected)
-        {
-          CRT.CRT.TextColor(4);
-          PABCSystem.PABCSystem.Writeln("Подключение не удалось. Выход...");
-          PABCSystem.PABCSystem.Sleep(2500);
-          return;
-        }
+        // A failed connection and an error in the first exchange after it are both reported.
+        CRT.CRT.TextColor(4);
+        PABCSystem.PABCSystem.Writeln("Подключение не удалось. Выход...");
+        PABCSystem.PABCSystem.Sleep(2500);
+        return;
       }
     }
   
