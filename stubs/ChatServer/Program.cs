@@ -1,4 +1,4 @@
-// Stand-in for the chat server that the client (001_PABCSystem/src/client) connects to; the real
+// Stand-in for the chat server that the client (client/) connects to; the real
 // server is not part of this project. Start: dotnet run --project stubs/ChatServer -- <port>
 using System;
 using System.Collections.Generic;
