@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using System_Collections_Generic = System.Collections.Generic;
+using System.Collections.Generic;
 namespace PABCSystem
 {
 	/// <summary>
@@ -9,7 +9,7 @@ namespace PABCSystem
 	public class PABCSystem
 	{
 		public static bool IsConsoleApplication;
-		public static System_Collections_Generic.Dictionary<string, object> __CONFIG__ = new System_Collections_Generic.Dictionary<string, object>();
+		public static Dictionary<string, object> __CONFIG__ = new Dictionary<string, object>();
 		static System.Random rnd = new System.Random();
 		/// <summary>
 		/// The next input character, -2 while none has been taken from Console.In.

@@ -1,7 +1,4 @@
 using System.IO;
-using System_Text = System.Text;
-using System_Collections_Generic = System.Collections.Generic;
-using System_Collections_Specialized = System.Collections.Specialized;
 using System.Runtime.CompilerServices;
 using System.Runtime;
 using System.Numerics;

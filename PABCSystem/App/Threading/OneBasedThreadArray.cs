@@ -18,7 +18,7 @@ namespace App.Threading
         {
             OneBasedThreadArray copy = new OneBasedThreadArray();
             // Copies references only; both sets then point at the same Thread objects.
-            System.Array.Copy((System.Array) NullBasedArray, (System.Array) copy.NullBasedArray, 64);
+            System.Array.Copy(NullBasedArray, copy.NullBasedArray, 64);
             return copy;
         }
 
@@ -31,7 +31,7 @@ namespace App.Threading
             set => NullBasedArray[index - 1] = value;
         }
 
-        public System.Collections.IEnumerator GetEnumerator() => (System.Collections.IEnumerator) NullBasedArray.GetEnumerator();
+        public System.Collections.IEnumerator GetEnumerator() => NullBasedArray.GetEnumerator();
 
         IEnumerator<System.Threading.Thread> IEnumerable<System.Threading.Thread>.GetEnumerator() => ((IEnumerable<System.Threading.Thread>) NullBasedArray).GetEnumerator();
 
