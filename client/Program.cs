@@ -59,10 +59,9 @@ namespace client
     
     public static void Run()
     {
-      bool f = true;
       // Each read takes at most 1024 bytes, so a longer incoming message is printed across several
       // lines.
-      s_raw = ((object)System.Array.CreateInstance(typeof(byte), 1024)) as byte[];
+      s_raw = new byte[1024];
       try
       {
         CRT.CRT.TextColor(14);
@@ -85,7 +84,7 @@ namespace client
       {
         client = new TcpClient();
         client.Connect(IPAddress.Parse(s_ip), s_port);
-        if (client.Connected == f)
+        if (client.Connected)
         {
           PABCSystem.PABCSystem.Write("Введите имя: ");
           PABCSystem.PABCSystem.Read(ref name);
