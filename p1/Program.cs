@@ -26,30 +26,7 @@ namespace p1
         public static ulong O;
         public static ulong Q;
         public static ulong Z;
-        public static object[] h;
-        public static object[] j;
-        public static object[] k;
-        public static object[] l;
-        public static object[] m;
-        public static object[] q;
-        public static object[] r;
-        public static object[] u;
-        public static object[] v;
-        public static object[] w;
-        public static object[] y;
-        public static object[] z;
-        public static object[] aa;
-        public static object[] ab;
-        public static object[] ac;
-        public static object[] ad;
-        public static object[] ae;
-        public static object[] af;
-        public static object[] ag;
-        public static object[] ah;
-        public static object[] ai;
-        public static object[] aj;
-        public static object[] ak;
-        public static bool al;
+        public static bool initialized;
         public static void Main()
         {
             InitModule();
@@ -63,22 +40,22 @@ namespace p1
             do
             {
                 F = G = H = J = O = 0;
-                PABCSystem.PABCSystem.Writeln((object)"ВВодим кол-во денег");
+                PABCSystem.PABCSystem.Writeln("ВВодим кол-во денег");
                 PABCSystem.PABCSystem.Read(ref A);
                 PABCSystem.PABCSystem.Readln();
-                PABCSystem.PABCSystem.Writeln((object)"Стоимость 1 упаковки");
+                PABCSystem.PABCSystem.Writeln("Стоимость 1 упаковки");
                 PABCSystem.PABCSystem.Read(ref B);
                 PABCSystem.PABCSystem.Readln();
-                PABCSystem.PABCSystem.Writeln((object)"За какое кол-во упаковок можно получить дополнительную");
+                PABCSystem.PABCSystem.Writeln("За какое кол-во упаковок можно получить дополнительную");
                 PABCSystem.PABCSystem.Read(ref D);
                 PABCSystem.PABCSystem.Readln();
-                PABCSystem.PABCSystem.Writeln((object)"За какое кол-во упаковок идёт 2 акция");
+                PABCSystem.PABCSystem.Writeln("За какое кол-во упаковок идёт 2 акция");
                 PABCSystem.PABCSystem.Read(ref E);
                 PABCSystem.PABCSystem.Readln();
                 // Integer division drops the remainder: A=100, B=15 gives N=6. B=0 throws
                 // DivideByZeroException.
                 N = A / B;
-                PABCSystem.PABCSystem.Writeln((object)N);
+                PABCSystem.PABCSystem.Writeln(N);
 				// First promotion: one extra package per D bought, at most ten. Example: N=6, D=2
 				// gives F=4,2,0 and G=3, so Z=9. With D=0 every check passes and G gains ten. If
 				// D>N, F is not set here and stays 0.
@@ -222,41 +199,21 @@ namespace p1
                 {
                     C = Z;
                 }
-                System.Array.Resize(ref q, 3);
-                q[0] = "Без акций можно купить: ";
-                q[1] = N;
-                q[2] = " упаковок";
-                PABCSystem.PABCSystem.Writeln(q);
-                System.Array.Resize(ref v, 3);
-                v[0] = "По первой акции можно купить ";
-                v[1] = Z;
-                v[2] = " упаковок";
-                PABCSystem.PABCSystem.Writeln(v);
-                System.Array.Resize(ref z, 3);
-                z[0] = "По второй акции можно купить: ";
-                z[1] = K;
-                z[2] = " упаковок";
-                PABCSystem.PABCSystem.Writeln(z);
-                System.Array.Resize(ref ac, 3);
-                ac[0] = "Испльзуя обе акции пополам можно купить: ";
-                ac[1] = Q;
-                ac[2] = " упаковок";
-                PABCSystem.PABCSystem.Writeln(ac);
+                PABCSystem.PABCSystem.Writeln("Без акций можно купить: ", N, " упаковок");
+                PABCSystem.PABCSystem.Writeln("По первой акции можно купить ", Z, " упаковок");
+                PABCSystem.PABCSystem.Writeln("По второй акции можно купить: ", K, " упаковок");
+                PABCSystem.PABCSystem.Writeln("Испльзуя обе акции пополам можно купить: ", Q, " упаковок");
                 // On a tie both messages print.
                 if (!(Z>K))
                 {
-                    PABCSystem.PABCSystem.Writeln((object)"Выгодно по 2 акции");
+                    PABCSystem.PABCSystem.Writeln("Выгодно по 2 акции");
                 }
                 if (!(K > Z))
                 {
-                    PABCSystem.PABCSystem.Writeln((object)"Выгодно по 1 акции");
+                    PABCSystem.PABCSystem.Writeln("Выгодно по 1 акции");
                 }
-                System.Array.Resize<object>(ref ah, 3);
-                ah[0] = "Самое выгодное число: ";
-                ah[1] = C;
-                ah[2] = " упаковок";
-                PABCSystem.PABCSystem.Writeln(ah);
-                PABCSystem.PABCSystem.Writeln((object)"-----------------------------------------------------------------------");
+                PABCSystem.PABCSystem.Writeln("Самое выгодное число: ", C, " упаковок");
+                PABCSystem.PABCSystem.Writeln("-----------------------------------------------------------------------");
                 // Pauses ten seconds before the next prompt.
                 PABCSystem.PABCSystem.Sleep(10000);
             }
@@ -264,13 +221,13 @@ namespace p1
         }
         public static void InitModule()
         {
-            // The al flag makes repeat calls do nothing, so the config keys are added only once.
-            if (!al)
+            // The flag makes repeat calls do nothing, so the config keys are added only once.
+            if (!initialized)
             {
-                al = true;
+                initialized = true;
                 PABCSystem.PABCSystem.IsConsoleApplication = true;
-                PABCSystem.PABCSystem.__CONFIG__.Add("locale", (Object)"ru");
-                PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", (Object)"ru-RU");
+                PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
+                PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
                 PABCSystem_implementation______.PABCSystem_implementation______.InitializeModule();
                 PABCExtensions_implementation______.PABCExtensions_implementation______.InitializeModule();
             }
