@@ -2,21 +2,16 @@ using System.Numerics;
 
 namespace P7
 {
-	#pragma warning disable 109
-	public  class Program
+	public class Program
 	{
 		public static int x;
 		public static int y;
 		public static int Quater;
-		public static object[] Reserved1 = null;
-		public static object[] Reserved2 = null;
-		public static object[] Reserved3 = null;
-		public static object[] Reserved4 = null;
 		public static bool IsInitialized = false;
 		public static void Main()
 		{
 			Initialize();
-			Cleanup();
+			InitVariables();
 			RunQuadrantLoop();
 			PABCSystem_implementation______.PABCSystem_implementation______.FinalizeModule();
 		}
@@ -53,7 +48,7 @@ namespace P7
 			}
 		}
 		
-		public static void Cleanup()
+		public static void InitVariables()
 		{
 		}
 	}
