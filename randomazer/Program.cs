@@ -12,10 +12,6 @@ namespace randomazer
     public static long num;
     public static string otv;
     public static Thread generatego;
-    public static object[] reserved1;
-    public static object[] reserved2;
-    public static object[] reserved3;
-    public static object[] reserved4;
     public static void Main()
     {
       InitializeRuntime();
@@ -26,14 +22,13 @@ namespace randomazer
     
     public static void generate()
     {
-      bool extra = false;
       if ((otv != "Да") | (otv != "да") | (otv != "ДА"))
       {
         num = PABCSystem.PABCSystem.Random(1215752192);
       }
       // For a yes answer this overwrites the value set just above with one from minn up to below
       // maxn.
-      if (((otv == "Да") | extra) | (otv == "да") | extra | (otv == "ДА"))
+      if ((otv == "Да") | (otv == "да") | (otv == "ДА"))
       {
         num = minn + PABCSystem.PABCSystem.Random(maxn - minn);
       }
@@ -42,7 +37,6 @@ namespace randomazer
     
     public static void RunMain()
     {
-      bool extra = false;
       PABCSystem.PABCSystem.Writeln("Добро пожаловать в рандомайзер!");
       // The exit word is checked only after a number is generated, so typing it still prints one
       // more answer.
@@ -52,7 +46,7 @@ namespace randomazer
         PABCSystem.PABCSystem.Read( ref otv);
         // Discards the rest of the input line so the next Read starts on fresh input.
         PABCSystem.PABCSystem.Readln();
-        if ((otv == "Да") | extra | (otv == "да") | extra | (otv == "ДА"))
+        if ((otv == "Да") | (otv == "да") | (otv == "ДА"))
         {
           ogr = 1;
           PABCSystem.PABCSystem.Write("Максимальное число: ");
