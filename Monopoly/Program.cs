@@ -1190,9 +1190,7 @@ namespace Monopoly
             PABCSystem.PABCSystem.Writeln("Игрок 4 дошёл до клетки ", poz4);
             // Players who are not taking part add 0. A player reset after going broke counts only
             // the cells covered since the reset. Example: positions 250, 120, 0, 0 give 370.
-            vseg = ((((poz1 + poz2) 
-                        + poz3) 
-                        + poz4));
+            vseg = poz1 + poz2 + poz3 + poz4;
             PABCSystem.PABCSystem.Writeln("Все игроки прошли ", vseg, " клеток");
             // The program waits 50 seconds, then waits for one more input before Play returns.
             PABCSystem.PABCSystem.Sleep(50000);
